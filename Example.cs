@@ -1,4 +1,4 @@
-// The start: does Unity's part, sending each argument to both scripts as a message.
+// The start: sends each argument to both scripts as a message.
 using UnityEngine;
 
 public static class Example {

@@ -31,7 +31,7 @@ public class Airpush : MonoBehaviour {
 			// Off Android the counter stays at 2.
 			if(Application.platform == RuntimePlatform.Android)
 			{
-				adjav = new AndroidJavaClass("com.dorlafen.airpushandstartaps.MainActivity");
+				adjav ??= new AndroidJavaClass("com.dorlafen.airpushandstartaps.MainActivity");
 				adjav.CallStatic("setUpAirpushinstitialAppAd");
 				airpush_repeater = 0;
 			}

@@ -23,11 +23,10 @@ public class Startaps : MonoBehaviour {
 	void showads()
 	{
 		Debug.Log("Startaps start = "+startaps_repeater);
-		// Counter starts at 0, so the first ad comes on the third call, then every third call;
-		// there is no platform check here.
-		if (startaps_repeater >= 2)
+		// Counter starts at 0, so the first ad comes on the third call, then every third call, on Android only.
+		if (startaps_repeater >= 2 && Application.platform == RuntimePlatform.Android)
 		{
-			adjav = new AndroidJavaClass("com.dorlafen.airpushandstartaps.MainActivity");
+			adjav ??= new AndroidJavaClass("com.dorlafen.airpushandstartaps.MainActivity");
 			adjav.CallStatic("setUpstartAppinstitialAppAd");
 			startaps_repeater = 0;
 				

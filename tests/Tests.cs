@@ -23,6 +23,7 @@ public class Tests {
 	public void StartappAdsAtStartThenEveryThirdShowads ()
 	{
 		Startaps.startaps_repeater = 0;
+		Application.platform = RuntimePlatform.Android;
 		Assert.Equal(new[] { StartApp, "", "", StartApp, "", "", StartApp }, Send(new Startaps(), "Start_sTartaps showads showads showads showads showads showads"));
 	}
 
